@@ -298,7 +298,6 @@ namespace machetaDFG
 
         private void tableDef()
         {
-            this.dgv1.AutoResizeRowHeadersWidth(System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToDisplayedHeaders);    // auto-size latimea antetelor de rand
             this.dgv1.AllowUserToResizeRows = false;      // you cannot resize the rows by dragging with the mouse
             this.dgv1.AllowUserToResizeColumns = false;   // you cannot resize the columns by dragging with the mouse
             this.dgv1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;    // copy / paste, cu randurile que
@@ -308,6 +307,7 @@ namespace machetaDFG
 
             this.adaugaColoana();
             this.rowHeaders();
+            this.dgv1.AutoResizeRowHeadersWidth(System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToDisplayedHeaders);    // auto-size latimea antetelor de rand
 
             this.dgv1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.cellActions);
         }

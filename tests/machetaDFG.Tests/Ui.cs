@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+// The form's windows live on one X display: the tests take turns.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+// Uses the form as a person would: shows it, reaches its controls and answers the dialogs it opens.
+static class Ui
+{
+    public static machetaDFG.machetaDFG Start()
+    {
+        var form = new machetaDFG.machetaDFG();
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    public static T Get<T>(Form form, string name)
+    {
+        return (T)typeof(machetaDFG.machetaDFG).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
+    }
+
+    public static DataGridView Grid(Form form)
+    {
+        return Get<DataGridView>(form, "dgv1");
+    }
+
+    // Clicks the button and answers the dialogs it opens in turn, each with the text of one of its
+    // buttons (OK when none is left), or the file dialog with a file's path. Returns their captions.
+    public static List<string> Click(Button button, params string[] answers)
+    {
+        var captions = new List<string>();
+        var pending = new Queue<string>(answers);
+        Form answered = null;
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f != answered);
+            if (dialog == null) return;
+            answered = dialog;
+            captions.Add(dialog.Text);
+            string answer = pending.Count > 0 ? pending.Dequeue() : "OK";
+            var buttons = Controls(dialog).OfType<Button>().ToList();
+            if (!buttons.Any(b => b.Text == answer))
+            {
+                Controls(dialog).OfType<ComboBox>().First().Text = answer;
+                answer = "Open";
+            }
+            buttons.First(b => b.Text == answer).PerformClick();
+        };
+        timer.Start();
+        button.PerformClick();
+        timer.Dispose();
+        return captions;
+    }
+
+    static IEnumerable<Control> Controls(Control parent)
+    {
+        foreach (Control c in parent.Controls)
+        {
+            yield return c;
+            foreach (Control child in Controls(c)) yield return child;
+        }
+    }
+}
