@@ -267,6 +267,8 @@ namespace machetaDFG
         {
             this.InitializeComponent();
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            // Mono creates the BindingContext on the first edit of a combo cell and that ends the edit at once: create it here
+            this.BindingContext = new System.Windows.Forms.BindingContext();
 
             globalVar gv = new globalVar();
             this.Text = "MachetaDFG - vers. " + globalVar.versNumber;
@@ -384,8 +386,8 @@ namespace machetaDFG
                     "The volume stored by the participant at the storage facility\nat the end of the gas day. Reported as a volume";
                 this.dgv1.Rows[7].Cells[k].ToolTipText =
                     (globalVar.bFlRomLang) ?
-                    "Unitatea de masura (UM) pentru volumul exprimat in campul [8]\n\nUM acceptate:\n[cm,cm/d,mcm,mcm/d,kWh,kWh/h,kWh/d,GW,GWh,GWh/h,GWh/d,MW,MWh,MWh/h,MWh/d,TWh,Therm/d,kTherm/d,MTherm/d,Therm,kTherm,MTherm,%]\nExemplu: MWh/d" :
-                    "The unit of measurement used for reported volume in field [8]\n\nAccepted Units:\n[cm,cm/d,mcm,mcm/d,kWh,kWh/h,kWh/d,GW,GWh,GWh/h,GWh/d,MW,MWh,MWh/h,MWh/d,TWh,Therm/d,kTherm/d,MTherm/d,Therm,kTherm,MTherm,%]\n";
+                    "Unitatea de masura (UM) pentru volumul exprimat in campul [7]\n\nUM acceptate:\n[cm,cm/d,mcm,mcm/d,kWh,kWh/h,kWh/d,GW,GWh,GWh/h,GWh/d,MW,MWh,MWh/h,MWh/d,TWh,Therm/d,kTherm/d,MTherm/d,Therm,kTherm,MTherm,%]\nExemplu: MWh/d" :
+                    "The unit of measurement used for reported volume in field [7]\n\nAccepted Units:\n[cm,cm/d,mcm,mcm/d,kWh,kWh/h,kWh/d,GW,GWh,GWh/h,GWh/d,MW,MWh,MWh/h,MWh/d,TWh,Therm/d,kTherm/d,MTherm/d,Therm,kTherm,MTherm,%]\n";
             }
         }
 
@@ -472,12 +474,14 @@ namespace machetaDFG
                     break;
 
                 case 3:
-                    this.dgv1[e.ColumnIndex, e.RowIndex].Value = this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper();
+                    if (this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString() != this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper())
+                        this.dgv1[e.ColumnIndex, e.RowIndex].Value = this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper();
                     this.doValidateCell(validare.DFG.LEI_EIC_ACE(this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString()),
                         this.dgv1[e.ColumnIndex, e.RowIndex]);
                     break;
                 case 4:
-                    this.dgv1[e.ColumnIndex, e.RowIndex].Value = this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper();
+                    if (this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString() != this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper())
+                        this.dgv1[e.ColumnIndex, e.RowIndex].Value = this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString().ToUpper();
                     this.doValidateCell(((validare.DFG.LEI_EIC_ACE(this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString()))
                                         || (this.dgv1[e.ColumnIndex, e.RowIndex].Value.ToString() == "")),
                                         this.dgv1[e.ColumnIndex, e.RowIndex]);

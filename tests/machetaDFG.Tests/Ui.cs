@@ -27,6 +27,27 @@ static class Ui
         return Get<DataGridView>(form, "dgv1");
     }
 
+    // Types the text into the cell, or picks it from the cell's list, as the user's edit does.
+    public static void Edit(DataGridView grid, int column, int row, string text)
+    {
+        grid.CurrentCell = grid[column, row];
+        grid.BeginEdit(true);
+        var list = grid.EditingControl as ComboBox;
+        if (list != null) list.SelectedItem = text;
+        else grid.EditingControl.Text = text;
+        grid.EndEdit();
+    }
+
+    // Fills the column's fields with valid values.
+    public static void Fill(DataGridView grid, int column)
+    {
+        Edit(grid, column, 0, "2026-12-13");
+        Edit(grid, column, 1, "07:00");
+        Edit(grid, column, 3, "21X000000000001B");
+        Edit(grid, column, 6, "5750");
+        Edit(grid, column, 7, "MWh");
+    }
+
     // Clicks the button and answers the dialogs it opens in turn, each with the text of one of its
     // buttons (OK when none is left), or the file dialog with a file's path. Returns their captions.
     public static List<string> Click(Button button, params string[] answers)
