@@ -54,22 +54,25 @@ static class Ui
     {
         var captions = new List<string>();
         var pending = new Queue<string>(answers);
-        Form answered = null;
+        var answered = new HashSet<Form>();
+        var waited = System.Diagnostics.Stopwatch.StartNew();
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f != answered);
-            if (dialog == null) return;
-            answered = dialog;
+            var dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList();
+            if (waited.Elapsed.TotalSeconds > 20) dialogs.ForEach(f => f.Close());   // fail, don't hang
+            Form dialog = dialogs.LastOrDefault();
+            if (dialog == null || !answered.Add(dialog)) return;
             captions.Add(dialog.Text);
             string answer = pending.Count > 0 ? pending.Dequeue() : "OK";
             var buttons = Controls(dialog).OfType<Button>().ToList();
             if (!buttons.Any(b => b.Text == answer))
             {
-                Controls(dialog).OfType<ComboBox>().First().Text = answer;
+                Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer;
                 answer = "Open";
             }
-            buttons.First(b => b.Text == answer).PerformClick();
+            // clicked once this tick is over, so that a dialog the click opens gets its answer too
+            dialog.BeginInvoke(new System.Action(buttons.First(b => b.Text == answer).PerformClick));
         };
         timer.Start();
         button.PerformClick();
