@@ -595,6 +595,7 @@ namespace machetaDFG
             this.adaugaColoana();
             this.templateColoana();
             this.dgv1.FirstDisplayedScrollingColumnIndex = this.dgv1.ColumnCount - 1;
+            this.dgv1.Invalidate();    // Mono does not repaint the grid by itself here
             if (copy)
             {
                 for (int i = 0; i < this.dgv1.RowCount; i++)
@@ -629,6 +630,7 @@ namespace machetaDFG
                 }
             }
             this.dgv1.FirstDisplayedScrollingColumnIndex = this.dgv1.ColumnCount - 1;
+            this.dgv1.Invalidate();    // Mono does not repaint the grid by itself here
             // ###### end section for DELETING THE LAST COLUMN
         }
 
@@ -827,6 +829,7 @@ namespace machetaDFG
                 this.dgv1.Rows[5].HeaderCell = h6;
                 this.dgv1.Rows[6].HeaderCell = h7;
                 this.dgv1.Rows[7].HeaderCell = h8;
+                this.dgv1.Invalidate();    // Mono does not repaint the grid by itself here
             }
             catch (System.Exception exc)
             {
@@ -883,6 +886,7 @@ namespace machetaDFG
                 this.dgv1.Rows[5].HeaderCell = h6;
                 this.dgv1.Rows[6].HeaderCell = h7;
                 this.dgv1.Rows[7].HeaderCell = h8;
+                this.dgv1.Invalidate();    // Mono does not repaint the grid by itself here
             }
             catch (System.Exception exc)
             {
