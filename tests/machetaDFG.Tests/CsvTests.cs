@@ -67,7 +67,7 @@ public class CsvTests : IDisposable
             Assert.Equal("21X000000000002C", grid[1, 3].Value);
             Assert.Equal("GWh", grid[1, 7].Value);
             for (int row = 0; row < 8; row++)
-                if (row != 5) Assert.Equal(System.Drawing.Color.FromArgb(200, 250, 200), grid[1, row].Style.BackColor);
+                if (row != 5) Assert.Equal(GridTests.Valid, grid[1, row].Style.BackColor);
             Assert.False(open.Enabled);
         }
     }

@@ -4,7 +4,7 @@ using Xunit;
 
 public class GridTests
 {
-    static readonly Color Valid = Color.FromArgb(200, 250, 200);
+    internal static readonly Color Valid = Color.FromArgb(200, 250, 200);
     static readonly Color Editable = Color.FromArgb(230, 250, 255);
 
     [Fact]
