@@ -758,7 +758,7 @@ namespace machetaDFG
                     return;
                 }
 
-                using (var reader = new System.IO.StreamReader(System.IO.File.Open(dlg.FileName.ToString(), System.IO.FileMode.Open)))
+                using (var reader = new System.IO.StreamReader(System.IO.File.Open(dlg.FileName.ToString(), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
                 {
                     // citeste antetul
                     try
@@ -771,7 +771,7 @@ namespace machetaDFG
                         while ((linie = reader.ReadLine()) != null)
                         {
                             // adauga o coloana noua (daca este cazul)
-                            if (colCounter > 0)
+                            if (colCounter >= this.dgv1.ColumnCount)
                             {
                                 this.adaugaColoana();
                                 this.templateColoana();

@@ -35,14 +35,18 @@ public class CsvTests : IDisposable
             Assert.False(Directory.Exists("csvFiles"));
 
             Ui.Edit(Ui.Grid(form), 0, 6, "5750");
-            Ui.Click(save);
             string today = DateTime.Now.ToString("yyyyMMdd");
+            string file = Path.Combine("csvFiles", today, "SPAR_A000ABCDE.RO_" + today + ".csv");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            using (File.Open(file, FileMode.Create, FileAccess.ReadWrite, FileShare.Read))   // open in another program
+                Assert.Equal(new[] { "Eroare scriere fisier" }, Ui.Click(save));
+            Ui.Click(save);
             Assert.Equal(new[]
             {
                 "[1]  Data inceput z.g.[Data],[2]  Ora inceput z.g. [HH:MM],[3]  Fus orar,[4]  ID depozit (stocare)," +
                 "[5]  ID operator stocare,[6]  ID participant piata,[7]  Cantitate (volum stocat),[8]  Unitate de masura",
                 "2026-12-13,07:00,EET,21X000000000001B,,A000ABCDE.RO,5750,MWh"
-            }, File.ReadAllLines(Path.Combine("csvFiles", today, "SPAR_A000ABCDE.RO_" + today + ".csv")));
+            }, File.ReadAllLines(file));
         }
     }
 
@@ -60,7 +64,8 @@ public class CsvTests : IDisposable
         {
             var grid = Ui.Grid(form);
             var open = Ui.Get<Button>(form, "button3_openCSV");
-            Ui.Click(open, file);
+            using (File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.Read))   // also open in another program
+                Ui.Click(open, file);
             Assert.Equal("A000ABCDE.RO", Ui.Get<TextBox>(form, "codAcerTextbox").Text);
             Assert.Equal(2, grid.ColumnCount);
             Assert.Equal("2026-12-13", grid[0, 0].Value);

@@ -75,8 +75,8 @@ static class Ui
             dialog.BeginInvoke(new System.Action(buttons.First(b => b.Text == answer).PerformClick));
         };
         timer.Start();
-        button.PerformClick();
-        timer.Dispose();
+        try { button.PerformClick(); }
+        finally { timer.Dispose(); }
         return captions;
     }
 
