@@ -270,7 +270,7 @@ namespace machetaDFG
             // Mono creates the BindingContext on the first edit of a combo cell and that ends the edit at once: create it here
             this.BindingContext = new System.Windows.Forms.BindingContext();
 
-            globalVar gv = new globalVar();
+            new globalVar();
             this.Text = "MachetaDFG - vers. " + globalVar.versNumber;
             this.copyrightLabel.Text = globalVar.copyrightText;
             globalVar.bFlRomLang = true;
@@ -449,8 +449,7 @@ namespace machetaDFG
                 this.dgv1[e.ColumnIndex, e.RowIndex].Value = "";
             }
 
-            int randIndex = e.RowIndex;
-            switch (randIndex)
+            switch (e.RowIndex)
             {
                 case 0:
                     DateTime result;
@@ -698,9 +697,7 @@ namespace machetaDFG
                 this.dateValidate.Add(linie);
             }
 
-            saveToCSV.tipMacheta tipMacheta = saveToCSV.tipMacheta.SPAR;
-            saveToCSV.tipRaportare tipRaportare = saveToCSV.tipRaportare.NORMAL;
-            new saveToCSV(this.codAcerTextbox.Text, this.dateValidate, tipMacheta, tipRaportare, saveToCSV.tipenergie.NICIUNUL);
+            new saveToCSV(this.codAcerTextbox.Text, this.dateValidate, saveToCSV.tipMacheta.SPAR, saveToCSV.tipRaportare.NORMAL, saveToCSV.tipenergie.NICIUNUL);
         }
 
         //////////  buton OPEN CSV File
@@ -715,7 +712,7 @@ namespace machetaDFG
                 string fileName = System.IO.Path.GetFileName(dlg.FileName);
                 string fileNameOnly = System.IO.Path.GetFileNameWithoutExtension(dlg.FileName);
 
-                string[] numeFisier = new string[10];
+                string[] numeFisier;
                 try
                 {
                     numeFisier = fileNameOnly.Split('_');
