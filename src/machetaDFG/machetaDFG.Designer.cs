@@ -755,7 +755,7 @@ namespace machetaDFG
                     return;
                 }
 
-                using (var reader = new System.IO.StreamReader(System.IO.File.Open(dlg.FileName.ToString(), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
+                using (var reader = new System.IO.StreamReader(System.IO.File.Open(dlg.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
                 {
                     // citeste antetul
                     try
